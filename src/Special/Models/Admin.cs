@@ -1,0 +1,6 @@
+namespace Special.Models
+{
+    public class Admin
+    {
+    }
+}
