@@ -9,11 +9,11 @@ namespace Special.Tests
     {
         string c = Guid.NewGuid().ToString();
 
-        void free(DateTime from)
+        void free(DateTime from, int no = 7)
         {
             using (Database1Entities2 _dc = new Database1Entities2())
             {
-                _dc.Rooms.Add(new Room { Category = c, room_no = 7, floor = 3, price = 90, status = "free", startingDate = from, endingDate = from.AddDays(1) });
+                _dc.Rooms.Add(new Room { Category = c, room_no = no, floor = 3, price = 90, status = "free", startingDate = from, endingDate = from.AddDays(1) });
                 _dc.SaveChanges();
             }
         }
@@ -39,10 +39,12 @@ namespace Special.Tests
         }
 
         [Fact]
-        public void check_counts_rooms_of_the_category_whose_dates_do_not_overlap()
+        public void check_counts_rooms_of_the_category_with_no_overlapping_row()
         {
             free(new DateTime(2000, 1, 1));
             free(new DateTime(2027, 1, 3));
+            free(new DateTime(2000, 1, 1), 8);
+            free(new DateTime(2001, 1, 1), 8);
             Assert.Equal(1, new userBooking().check(request(c, 1)));
             Assert.Equal(0, new userBooking().check(request(Guid.NewGuid().ToString(), 1)));
         }
@@ -50,6 +52,8 @@ namespace Special.Tests
         [Fact]
         public void reserve_adds_a_reserved_row_on_a_free_room()
         {
+            free(new DateTime(2000, 1, 1), 8);
+            free(new DateTime(2027, 1, 3), 8);
             free(new DateTime(2000, 1, 1));
             new userBooking().reserve(request(c, 5));
             Room r = Assert.Single(reserved());
@@ -60,6 +64,7 @@ namespace Special.Tests
         public void cancel_removes_only_the_booking_of_its_user()
         {
             free(new DateTime(2000, 1, 1));
+            free(new DateTime(2000, 1, 1), 8);
             IBooking b = new userBooking();
             b.reserve(request(c, 1));
             b.reserve(request(c, 2));

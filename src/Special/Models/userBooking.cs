@@ -12,7 +12,7 @@ namespace Special.Models
             using (_dc)
             {
                 var res = from u in _dc.Rooms
-                          where u.Category.Equals(r.Category) && (u.startingDate > r.endingDate || u.endingDate < r.startingDate)
+                          where u.Category.Equals(r.Category) && _dc.Rooms.Where(b => b.Category == u.Category && b.room_no == u.room_no).All(b => b.startingDate > r.endingDate || b.endingDate < r.startingDate)
                           select u;
                 if (res.Count() > 0)
                 {
@@ -38,9 +38,9 @@ namespace Special.Models
             using (Database1Entities2 _dc = new Database1Entities2())
             {
                 var res = from u in _dc.Rooms
-                          where u.Category.Equals(r.Category) && (u.startingDate > r.endingDate || u.endingDate < r.startingDate)
-                          select u;
-                foreach (var s in res)
+                          where u.Category.Equals(r.Category) && _dc.Rooms.Where(b => b.Category == u.Category && b.room_no == u.room_no).All(b => b.startingDate > r.endingDate || b.endingDate < r.startingDate)
+                          select u.room_no;
+                foreach (var s in res.Distinct())
                 {
                     count++;
                 }
