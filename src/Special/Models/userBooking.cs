@@ -16,16 +16,16 @@ namespace Special.Models
                           select u;
                 if (res.Count() > 0)
                 {
-                    Room shoot = res.First();
+                    Room free = res.First();
                     Room ro = new Room();
                     ro.startingDate = r.startingDate;
                     ro.endingDate = r.endingDate;
                     ro.noOfPeople = r.noOfPeople;
                     ro.userId = r.userId;
                     ro.Category = r.Category;
-                    ro.room_no = shoot.room_no;
-                    ro.price = shoot.price;
-                    ro.floor = shoot.floor;
+                    ro.room_no = free.room_no;
+                    ro.price = free.price;
+                    ro.floor = free.floor;
                     ro.status = "reserved";
                     _dc.Rooms.Add(ro);
                     _dc.SaveChanges();
