@@ -8,8 +8,7 @@ namespace Special.Models
     public class userBooking:IBooking
     {
         public void reserve(Room r) {
-            Database1Entities2 _dc = new Database1Entities2();
-            using (_dc)
+            using (Database1Entities2 _dc = new Database1Entities2())
             {
                 var res = from u in _dc.Rooms
                           where u.Category.Equals(r.Category) && _dc.Rooms.Where(b => b.Category == u.Category && b.room_no == u.room_no).All(b => b.startingDate > r.endingDate || b.endingDate < r.startingDate)
